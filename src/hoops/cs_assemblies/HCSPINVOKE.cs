@@ -5,6 +5,8 @@ partial class HCSPINVOKE {
 
   protected static HCSPINVOKE.SWIGExceptionHelper swigExceptionHelper;
   protected static HCSPINVOKE.SWIGStringHelper swigStringHelper;
+  protected class SWIGExceptionHelper {}
+  protected class SWIGStringHelper {}
 
   [DllImport(HCSDLL, EntryPoint="CSharp_Define_Error_Handler")]
   public static extern void Define_Error_Handler(HCSU.CppErrorFunc jarg1);
