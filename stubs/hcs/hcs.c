@@ -2,7 +2,8 @@
    product maker's and are not rebuilt here: this is not the real thing. It keeps segments, their string
    attributes, polylines, text and the error handlers, so that what the binding sets comes back.
    gen.py writes every CSharp_* entry point of HCSPINVOKE.cs after this file: each traces its call
-   (with HCS_TRACE set) and hands it on to the function of its name below, or else does nothing. */
+   (with HCS_TRACE set) and hands it on to the function of its name below, or else to the attribute
+   store, or returns a new key or 0. */
 #include <stdarg.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -204,13 +205,16 @@ static void Show_Key_Type(long long key, char *type) {
     strcpy(type, i->type);
 }
 
+static void drop_attr(attr **link) {
+  attr *a = *link;
+  *link = a->next;
+  free(a->value);
+  free(a);
+}
+
 static void release(item *i) {
-  while (i->attrs) {
-    attr *a = i->attrs;
-    i->attrs = a->next;
-    free(a->value);
-    free(a);
-  }
+  while (i->attrs)
+    drop_attr(&i->attrs);
   free(i->name);
   free(i->text);
   free(i->points);
@@ -257,12 +261,9 @@ static void show_attr(const char *name, void *value, size_t unit) {
 
 static void unset_attr(const char *name) {
   item *segment = open_segment();
-  attr **link = segment ? find_attr(segment, name) : NULL, *a = link ? *link : NULL;
-  if (a) {
-    *link = a->next;
-    free(a->value);
-    free(a);
-  }
+  attr **link = segment ? find_attr(segment, name) : NULL;
+  if (link && *link)
+    drop_attr(link);
 }
 
 static void Set_User_Options(const unsigned short *list) {
