@@ -15,7 +15,7 @@ TYPES = {'void': 'void', 'bool': 'unsigned char', 'int': 'int', 'float': 'float'
          'HCSU.CppErrorFunc': 'handler', 'out HCSU.CppErrorFunc': 'handler *',
          'System.Runtime.InteropServices.HandleRef': 'void *'}
 TRACED = {'int': ' %d', 'long long': ' %lld', 'double': ' %g', 'const char *': ' \\"%s\\"'}
-KEY_PREFIXES = ('Insert_', 'Open_', 'Create_', 'Copy_', 'Include_', 'Style_', 'Reference_', 'Conditional_', 'Named_Style_', 'Generate_')
+KEY_PREFIXES = ('Insert_', 'Create_', 'Copy_', 'Generate_')
 
 here = os.path.dirname(os.path.abspath(__file__))
 decls = [(ret, name, [TYPES[p.rsplit(' ', 1)[0]] for p in params.split(', ') if p])
@@ -34,6 +34,8 @@ for ret, name, params in decls:
         call = f'{name}({args})'
     elif attr in attrs and prefix in store:
         call = store[prefix]
+    elif ret == 'long' and (made := re.match('(Conditional_|Named_)?(Include|Style|Reference)', name)):
+        call = f'new_key("{made[2].lower()}")'
     elif ret == 'long' and name.startswith(KEY_PREFIXES):
         kind = name[len(next(p for p in KEY_PREFIXES if name.startswith(p))):]
         call = f'new_key("{re.sub("_(By|With|From)_.*", "", kind).lower()}")'

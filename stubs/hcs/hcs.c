@@ -153,8 +153,8 @@ static item *open_segment(void) {
   return segment;
 }
 
-static long long segment(const char *name) {
-  item *parent = top(), *i;
+static long long segment(item *parent, const char *name) {
+  item *i;
   int alone = name[0] == '/' || name[0] == '?';
   const char *above = alone || !parent || !strcmp(parent->name, "/") ? "" : parent->name;
   char *full = malloc(strlen(above) + strlen(name) + 2);
@@ -177,13 +177,33 @@ static void Open_Segment_By_Key(long long key) {
 }
 
 static long long Open_Segment(const char *name) {
-  long long key = segment(name);
+  long long key = segment(top(), name);
   Open_Segment_By_Key(key);
   return key;
 }
 
 static long long Create_Segment(const char *name) {
-  return segment(name);
+  return segment(top(), name);
+}
+
+static long long Copy_Segment(const char *old_name, const char *new_name) {
+  return Create_Segment(new_name);
+}
+
+static long long Copy_Segment_With_Mapping(const char *old_name, const char *new_name, int count, long long *interesting, long long *copied) {
+  return Create_Segment(new_name);
+}
+
+static long long Create_Segment_Key_By_Key(long long parent, const char *name) {
+  item *above = *find(parent, "segment");
+  return above ? segment(above, name) : 0;
+}
+
+static long long Open_Segment_Key_By_Key(long long parent, const char *name) {
+  long long key = Create_Segment_Key_By_Key(parent, name);
+  if (key)
+    Open_Segment_By_Key(key);
+  return key;
 }
 
 static void Close_Segment(void) {

@@ -49,6 +49,18 @@ public class HCSTests {
     Assert.Equal("?Picture/model/part", text.ToString());
     HCS.Show_Key_Type(model, text);
     Assert.Equal("segment", text.ToString());
+    HCS.Show_Segment(HCS.Copy_Segment("?Picture/model", "/b"), text);
+    Assert.Equal("/b", text.ToString());
+    HCS.Show_Key_Type(HCS.Include_Segment("/b"), text);
+    Assert.Equal("include", text.ToString());
+    long child = HCS.Open_Segment_Key_By_Key(HCS.Create_Segment("/a"), "child");
+    HCS.Show_Segment(child, text);
+    Assert.Equal("/a/child", text.ToString());
+    HCS.Show_Segment(HCS.Create_Segment("grand"), text);
+    Assert.Equal("/a/child/grand", text.ToString());
+    HCS.Define_Error_Handler(Record);
+    Assert.Equal(0, HCS.Create_Segment_Key_By_Key(-1, "x"));
+    Assert.Single(errors);
   }
 
   [Fact]
