@@ -1219,7 +1219,7 @@ partial class HCSPINVOKE {
   public static extern void PShow_Net_Camera_Up_Vector(int jarg1, long[] jarg2, out float jarg3, out float jarg4, out float jarg5);
 
   [DllImport(HCSDLL, EntryPoint="CSharp_PShow_Net_Clip_Region")]
-  public static extern void PShow_Net_Clip_Region(int jarg1, long[] jarg2, out int jarg3, out int jarg4, float[] jarg5, System.Text.StringBuilder jarg6);
+  public static extern void PShow_Net_Clip_Region(int jarg1, long[] jarg2, out int jarg3, int[] jarg4, float[] jarg5, System.Text.StringBuilder jarg6);
 
   [DllImport(HCSDLL, EntryPoint="CSharp_PShow_Net_Clip_Region_Size")]
   public static extern void PShow_Net_Clip_Region_Size(int jarg1, long[] jarg2, out int jarg3, out int jarg4, System.Text.StringBuilder jarg5);
@@ -1264,7 +1264,7 @@ partial class HCSPINVOKE {
   public static extern void PShow_Net_Face_Pattern(int jarg1, long[] jarg2, System.Text.StringBuilder jarg3);
 
   [DllImport(HCSDLL, EntryPoint="CSharp_PShow_Net_Glyph")]
-  public static extern void PShow_Net_Glyph(int jarg1, long[] jarg2, string jarg3, System.Text.StringBuilder jarg4);
+  public static extern void PShow_Net_Glyph(int jarg1, long[] jarg2, string jarg3, sbyte[] jarg4);
 
   [DllImport(HCSDLL, EntryPoint="CSharp_PShow_Net_Glyph_Size")]
   public static extern void PShow_Net_Glyph_Size(int jarg1, long[] jarg2, string jarg3, out int jarg4);
@@ -1341,7 +1341,7 @@ partial class HCSPINVOKE {
   public static extern void PShow_Net_User_Index_Count(int jarg1, long[] jarg2, out int jarg3);
 
   [DllImport(HCSDLL, EntryPoint="CSharp_PShow_Net_User_Indices")]
-  public static extern void PShow_Net_User_Indices(int jarg1, long[] jarg2, out int jarg3, out int jarg4, byte[] jarg5);
+  public static extern void PShow_Net_User_Indices(int jarg1, long[] jarg2, out int jarg3, int[] jarg4, byte[] jarg5);
 
   [DllImport(HCSDLL, EntryPoint="CSharp_PShow_Net_User_Opt_Length")]
   public static extern void PShow_Net_User_Opt_Length(int jarg1, long[] jarg2, out int jarg3);
@@ -1969,7 +1969,7 @@ partial class HCSPINVOKE {
   public static extern void Show_Faces_Count(out int jarg1);
 
   [DllImport(HCSDLL, EntryPoint="CSharp_Show_Font")]
-  public static extern void Show_Font(string jarg1, System.Text.StringBuilder jarg2, out int jarg3, System.Text.StringBuilder jarg4);
+  public static extern void Show_Font(string jarg1, System.Text.StringBuilder jarg2, out int jarg3, byte[] jarg4);
 
   [DllImport(HCSDLL, EntryPoint="CSharp_Show_Font_Count")]
   public static extern void Show_Font_Count(out int jarg1);

@@ -1647,8 +1647,8 @@ public class HCS {
     HCSPINVOKE.PShow_Net_Camera_Up_Vector(key_count, path_keys, out x, out y, out z);
   }
 
-  public static void PShow_Net_Clip_Region(int count, long[] keys, out int loops, out int lengths, float[] points, System.Text.StringBuilder spec) {
-    HCSPINVOKE.PShow_Net_Clip_Region(count, keys, out loops, out lengths, points, spec);
+  public static void PShow_Net_Clip_Region(int count, long[] keys, out int loops, int[] lengths, float[] points, System.Text.StringBuilder spec) {
+    HCSPINVOKE.PShow_Net_Clip_Region(count, keys, out loops, lengths, points, spec);
   }
 
   public static void PShow_Net_Clip_Region_Size(int count, long[] keys, out int loops, out int total, System.Text.StringBuilder spec) {
@@ -1707,7 +1707,7 @@ public class HCS {
     HCSPINVOKE.PShow_Net_Face_Pattern(key_count, path_keys, pattern);
   }
 
-  public static void PShow_Net_Glyph(int count, long[] keys, string name, System.Text.StringBuilder definition) {
+  public static void PShow_Net_Glyph(int count, long[] keys, string name, sbyte[] definition) {
     HCSPINVOKE.PShow_Net_Glyph(count, keys, name, definition);
   }
 
@@ -1809,8 +1809,8 @@ public class HCS {
     HCSPINVOKE.PShow_Net_User_Index_Count(key_count, keys, out count);
   }
 
-  public static void PShow_Net_User_Indices(int key_count, long[] path_keys, out int count, out int indices, byte[] values) {
-    HCSPINVOKE.PShow_Net_User_Indices(key_count, path_keys, out count, out indices, values);
+  public static void PShow_Net_User_Indices(int key_count, long[] path_keys, out int count, int[] indices, byte[] values) {
+    HCSPINVOKE.PShow_Net_User_Indices(key_count, path_keys, out count, indices, values);
   }
 
   public static void PShow_Net_User_Opt_Length(int key_count, long[] path_keys, out int length) {
@@ -2650,7 +2650,7 @@ public class HCS {
     HCSPINVOKE.Show_Faces_Count(out count);
   }
 
-  public static void Show_Font(string name, System.Text.StringBuilder options, out int data_length, System.Text.StringBuilder data) {
+  public static void Show_Font(string name, System.Text.StringBuilder options, out int data_length, byte[] data) {
     HCSPINVOKE.Show_Font(name, options, out data_length, data);
   }
 
