@@ -163,33 +163,27 @@ public class HCS {
   }
 
   public static bool Compute_Circumcuboid(string segment, float[] min, float[] max) {
-    bool rtnVal = HCSPINVOKE.Compute_Circumcuboid(segment, min, max);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Circumcuboid(segment, min, max);
   }
 
   public static bool Compute_Circumcuboid_By_Key(long key, float[] min, float[] max) {
-    bool rtnVal = HCSPINVOKE.Compute_Circumcuboid_By_Key(key, min, max);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Circumcuboid_By_Key(key, min, max);
   }
 
   public static bool Compute_Circumsphere(string segment, float[] center, out float radius) {
-    bool rtnVal = HCSPINVOKE.Compute_Circumsphere(segment, center, out radius);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Circumsphere(segment, center, out radius);
   }
 
   public static bool Compute_Circumsphere_By_Key(long key, float[] center, out float radius) {
-    bool rtnVal = HCSPINVOKE.Compute_Circumsphere_By_Key(key, center, out radius);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Circumsphere_By_Key(key, center, out radius);
   }
 
   public static bool Compute_Color(string name, string out_type, float[] out_value) {
-    bool rtnVal = HCSPINVOKE.Compute_Color(name, out_type, out_value);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Color(name, out_type, out_value);
   }
 
   public static bool Compute_Color_By_Value(string in_type, float[] in_value, string out_type, float[] out_value) {
-    bool rtnVal = HCSPINVOKE.Compute_Color_By_Value(in_type, in_value, out_type, out_value);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Color_By_Value(in_type, in_value, out_type, out_value);
   }
 
   public static void Compute_Convex_Hull(int pcount, float[] points, out int fcount, int[] face_list) {
@@ -197,13 +191,11 @@ public class HCS {
   }
 
   public static bool Compute_Coordinates(string segment, string in_system, float[] in_position, string out_system, float[] out_position) {
-    bool rtnVal = HCSPINVOKE.Compute_Coordinates(segment, in_system, in_position, out_system, out_position);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Coordinates(segment, in_system, in_position, out_system, out_position);
   }
 
   public static bool Compute_Coordinates_By_Path(int count, long[] keys, string in_system, float[] in_position, string out_system, float[] out_position) {
-    bool rtnVal = HCSPINVOKE.Compute_Coordinates_By_Path(count, keys, in_system, in_position, out_system, out_position);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Coordinates_By_Path(count, keys, in_system, in_position, out_system, out_position);
   }
 
   public static void Compute_Cross_Product(float[] vector1, float[] vector2, float[] out_vector) {
@@ -211,8 +203,7 @@ public class HCS {
   }
 
   public static double Compute_Dot_Product(float[] vector1, float[] vector2) {
-    double rtnVal = HCSPINVOKE.Compute_Dot_Product(vector1, vector2);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Dot_Product(vector1, vector2);
   }
 
   public static void Compute_Face_Neighborhood(long key, int index, out int count, int[] neighbors) {
@@ -228,8 +219,7 @@ public class HCS {
   }
 
   public static int Compute_Intersect_Polyline(int point_count1, float[] points1, int face_list_length1, int[] face_list1, int point_count2, float[] points2, int face_list_length2, int[] face_list2, out int polyline_count, int[] polyline_lengths, out int polyline_points_count, float[] polyline_points) {
-    int rtnVal = HCSPINVOKE.Compute_Intersect_Polyline(point_count1, points1, face_list_length1, face_list1, point_count2, points2, face_list_length2, face_list2, out polyline_count, polyline_lengths, out polyline_points_count, polyline_points);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Intersect_Polyline(point_count1, points1, face_list_length1, face_list1, point_count2, points2, face_list_length2, face_list2, out polyline_count, polyline_lengths, out polyline_points_count, polyline_points);
   }
 
   public static void Compute_Matrix_Adjoint(float[] matrix, float[] out_matrix) {
@@ -237,13 +227,11 @@ public class HCS {
   }
 
   public static double Compute_Matrix_Determinant(float[] matrix) {
-    double rtnVal = HCSPINVOKE.Compute_Matrix_Determinant(matrix);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Matrix_Determinant(matrix);
   }
 
   public static bool Compute_Matrix_Inverse(float[] matrix, float[] out_matrix) {
-    bool rtnVal = HCSPINVOKE.Compute_Matrix_Inverse(matrix, out_matrix);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Matrix_Inverse(matrix, out_matrix);
   }
 
   public static void Compute_Matrix_Product(float[] matrix1, float[] matrix2, float[] out_matrix) {
@@ -255,13 +243,11 @@ public class HCS {
   }
 
   public static bool Compute_Normalized_Matrix(float[] matrix, float[] out_matrix) {
-    bool rtnVal = HCSPINVOKE.Compute_Normalized_Matrix(matrix, out_matrix);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Normalized_Matrix(matrix, out_matrix);
   }
 
   public static bool Compute_Normalized_Vector(float[] vector, float[] out_vector) {
-    bool rtnVal = HCSPINVOKE.Compute_Normalized_Vector(vector, out_vector);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Normalized_Vector(vector, out_vector);
   }
 
   public static void Compute_Offaxis_Rotation(double x, double y, double z, double theta, float[] out_matrix) {
@@ -281,23 +267,19 @@ public class HCS {
   }
 
   public static bool Compute_Point_Inside_Shell(float[] pt, int point_count1, float[] points1, int face_list_length1, int[] face_list1) {
-    bool rtnVal = HCSPINVOKE.Compute_Point_Inside_Shell(pt, point_count1, points1, face_list_length1, face_list1);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Point_Inside_Shell(pt, point_count1, points1, face_list_length1, face_list1);
   }
 
   public static bool Compute_Point_On_Shell(float[] pt, double tolerance, int point_count1, float[] points1, int face_list_length1, int[] face_list1) {
-    bool rtnVal = HCSPINVOKE.Compute_Point_On_Shell(pt, tolerance, point_count1, points1, face_list_length1, face_list1);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Point_On_Shell(pt, tolerance, point_count1, points1, face_list_length1, face_list1);
   }
 
   public static int Compute_Points_Distance_F_S2(int test_pcount, float[] test_pt, double tolerance, int point_count1, float[] points1, int face_list_length1, int[] face_list1, string options, float[] results, int[] face_results) {
-    int rtnVal = HCSPINVOKE.Compute_Points_Distance_F_S2(test_pcount, test_pt, tolerance, point_count1, points1, face_list_length1, face_list1, options, results, face_results);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Points_Distance_F_S2(test_pcount, test_pt, tolerance, point_count1, points1, face_list_length1, face_list1, options, results, face_results);
   }
 
   public static int Compute_Points_Distance_F_Sh(int test_pcount, float[] test_pt, double tolerance, int point_count1, float[] points1, int face_list_length1, int[] face_list1, string options, float[] results) {
-    int rtnVal = HCSPINVOKE.Compute_Points_Distance_F_Sh(test_pcount, test_pt, tolerance, point_count1, points1, face_list_length1, face_list1, options, results);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Points_Distance_F_Sh(test_pcount, test_pt, tolerance, point_count1, points1, face_list_length1, face_list1, options, results);
   }
 
   public static void Compute_Points_Inside_Shell(int test_pcount, float[] test_pt, float[] test_vec, int point_count1, float[] points1, int face_list_length1, int[] face_list1, string options, int[] results) {
@@ -305,18 +287,15 @@ public class HCS {
   }
 
   public static int Compute_Points_On_Shell(int test_pcount, float[] test_pt, double tolerance, int point_count1, float[] points1, int face_list_length1, int[] face_list1, int[] results) {
-    int rtnVal = HCSPINVOKE.Compute_Points_On_Shell(test_pcount, test_pt, tolerance, point_count1, points1, face_list_length1, face_list1, results);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Points_On_Shell(test_pcount, test_pt, tolerance, point_count1, points1, face_list_length1, face_list1, results);
   }
 
   public static bool Compute_Polygon_Normal(int count, float[] points, string hand, float[] out_vector) {
-    bool rtnVal = HCSPINVOKE.Compute_Polygon_Normal(count, points, hand, out_vector);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Polygon_Normal(count, points, hand, out_vector);
   }
 
   public static bool Compute_Polygon_Plane(int count, float[] points, string hand, float[] out_plane) {
-    bool rtnVal = HCSPINVOKE.Compute_Polygon_Plane(count, points, hand, out_plane);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Polygon_Plane(count, points, hand, out_plane);
   }
 
   public static void Compute_Polyline_From_Curve(long key, string options, out int pcount, float[] points) {
@@ -344,63 +323,51 @@ public class HCS {
   }
 
   public static int Compute_Selection(string display, string start_seg, string action, double x, double y) {
-    int rtnVal = HCSPINVOKE.Compute_Selection(display, start_seg, action, x, y);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection(display, start_seg, action, x, y);
   }
 
   public static int Compute_Selection_By_Area(string display, string start_seg, string action, double left, double right, double bottom, double top) {
-    int rtnVal = HCSPINVOKE.Compute_Selection_By_Area(display, start_seg, action, left, right, bottom, top);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection_By_Area(display, start_seg, action, left, right, bottom, top);
   }
 
   public static int Compute_Selection_By_Key(string action, string start_seg, long key, float[] mat) {
-    int rtnVal = HCSPINVOKE.Compute_Selection_By_Key(action, start_seg, key, mat);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection_By_Key(action, start_seg, key, mat);
   }
 
   public static int Compute_Selection_By_Polygon(string display, string start_seg, string action, int pcount, float[] points) {
-    int rtnVal = HCSPINVOKE.Compute_Selection_By_Polygon(display, start_seg, action, pcount, points);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection_By_Polygon(display, start_seg, action, pcount, points);
   }
 
   public static int Compute_Selection_By_Polylin(string display, string start_seg, string action, int pcount, float[] points) {
-    int rtnVal = HCSPINVOKE.Compute_Selection_By_Polylin(display, start_seg, action, pcount, points);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection_By_Polylin(display, start_seg, action, pcount, points);
   }
 
   public static int Compute_Selection_By_Ray(string action, string start_seg, float[] start, float[] direction) {
-    int rtnVal = HCSPINVOKE.Compute_Selection_By_Ray(action, start_seg, start, direction);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection_By_Ray(action, start_seg, start, direction);
   }
 
   public static int Compute_Selection_By_Sh_W_Op(string action, string start_seg, int point_count, float[] points, int face_list_length, int[] face_list, string options) {
-    int rtnVal = HCSPINVOKE.Compute_Selection_By_Sh_W_Op(action, start_seg, point_count, points, face_list_length, face_list, options);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection_By_Sh_W_Op(action, start_seg, point_count, points, face_list_length, face_list, options);
   }
 
   public static int Compute_Selection_By_Shell(string action, string start_seg, int point_count, float[] points, int face_list_length, int[] face_list) {
-    int rtnVal = HCSPINVOKE.Compute_Selection_By_Shell(action, start_seg, point_count, points, face_list_length, face_list);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection_By_Shell(action, start_seg, point_count, points, face_list_length, face_list);
   }
 
   public static int Compute_Selection_By_Swept_2(string action, string start_seg, long shellkey, int sweepcount, float[] matrices, string options, float[] bounding_box) {
-    int rtnVal = HCSPINVOKE.Compute_Selection_By_Swept_2(action, start_seg, shellkey, sweepcount, matrices, options, bounding_box);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection_By_Swept_2(action, start_seg, shellkey, sweepcount, matrices, options, bounding_box);
   }
 
   public static int Compute_Selection_By_Swept_S(string action, string start_seg, long shellkey, int sweepcount, float[] matrices, string options) {
-    int rtnVal = HCSPINVOKE.Compute_Selection_By_Swept_S(action, start_seg, shellkey, sweepcount, matrices, options);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection_By_Swept_S(action, start_seg, shellkey, sweepcount, matrices, options);
   }
 
   public static int Compute_Selection_By_Volume(string display, string start_seg, string action, double left, double right, double bottom, double top, double hither, double yon) {
-    int rtnVal = HCSPINVOKE.Compute_Selection_By_Volume(display, start_seg, action, left, right, bottom, top, hither, yon);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection_By_Volume(display, start_seg, action, left, right, bottom, top, hither, yon);
   }
 
   public static float Compute_Selection_Dist_By_Sh(string action, string start_seg, int point_count, float[] points, int face_list_length, int[] face_list, string options) {
-    float rtnVal = HCSPINVOKE.Compute_Selection_Dist_By_Sh(action, start_seg, point_count, points, face_list_length, face_list, options);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Selection_Dist_By_Sh(action, start_seg, point_count, points, face_list_length, face_list, options);
   }
 
   public static void Compute_Shell_Enclosure(int point_count1, float[] points1, int face_list_length1, int[] face_list1, int point_count2, float[] points2, int face_list_length2, int[] face_list2, System.Text.StringBuilder result) {
@@ -480,23 +447,19 @@ public class HCS {
   }
 
   public static bool Compute_Transform(string segment, string in_system, string out_system, float[] matrix) {
-    bool rtnVal = HCSPINVOKE.Compute_Transform(segment, in_system, out_system, matrix);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Transform(segment, in_system, out_system, matrix);
   }
 
   public static bool Compute_Transform_By_Path(int count, long[] keys, string in_system, string out_system, float[] matrix) {
-    bool rtnVal = HCSPINVOKE.Compute_Transform_By_Path(count, keys, in_system, out_system, matrix);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Transform_By_Path(count, keys, in_system, out_system, matrix);
   }
 
   public static bool Compute_Transformed_Plane(float[] plane, float[] matrix, float[] out_plane) {
-    bool rtnVal = HCSPINVOKE.Compute_Transformed_Plane(plane, matrix, out_plane);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Transformed_Plane(plane, matrix, out_plane);
   }
 
   public static bool Compute_Transformed_Planes(int count, float[] planes, float[] matrix, float[] out_planes) {
-    bool rtnVal = HCSPINVOKE.Compute_Transformed_Planes(count, planes, matrix, out_planes);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Transformed_Planes(count, planes, matrix, out_planes);
   }
 
   public static void Compute_Transformed_Points(int count, float[] points, float[] matrix, float[] out_points) {
@@ -516,13 +479,11 @@ public class HCS {
   }
 
   public static double Compute_Vector_Angle(float[] in1, float[] in2) {
-    double rtnVal = HCSPINVOKE.Compute_Vector_Angle(in1, in2);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Vector_Angle(in1, in2);
   }
 
   public static double Compute_Vector_Length(float[] vector) {
-    double rtnVal = HCSPINVOKE.Compute_Vector_Length(vector);
-    return rtnVal;
+    return HCSPINVOKE.Compute_Vector_Length(vector);
   }
 
   public static long Conditional_Include(string name, string condition) {
@@ -866,98 +827,79 @@ public class HCS {
   }
 
   public static bool Filter_Circumcuboid(string segname, string filter, float[] min, float[] max) {
-    bool rtnVal = HCSPINVOKE.Filter_Circumcuboid(segname, filter, min, max);
-    return rtnVal;
+    return HCSPINVOKE.Filter_Circumcuboid(segname, filter, min, max);
   }
 
   public static bool Filter_Circumcuboid_By_Key(long key, string filter, float[] min, float[] max) {
-    bool rtnVal = HCSPINVOKE.Filter_Circumcuboid_By_Key(key, filter, min, max);
-    return rtnVal;
+    return HCSPINVOKE.Filter_Circumcuboid_By_Key(key, filter, min, max);
   }
 
   public static bool Filter_Circumsphere(string segname, string filter, float[] center, out float radius) {
-    bool rtnVal = HCSPINVOKE.Filter_Circumsphere(segname, filter, center, out radius);
-    return rtnVal;
+    return HCSPINVOKE.Filter_Circumsphere(segname, filter, center, out radius);
   }
 
   public static bool Filter_Circumsphere_By_Key(long key, string filter, float[] center, out float radius) {
-    bool rtnVal = HCSPINVOKE.Filter_Circumsphere_By_Key(key, filter, center, out radius);
-    return rtnVal;
+    return HCSPINVOKE.Filter_Circumsphere_By_Key(key, filter, center, out radius);
   }
 
   public static bool Find_Alias(System.Text.StringBuilder @alias) {
-    bool rtnVal = HCSPINVOKE.Find_Alias(@alias);
-    return rtnVal;
+    return HCSPINVOKE.Find_Alias(@alias);
   }
 
   public static bool Find_Callback_Name(System.Text.StringBuilder name) {
-    bool rtnVal = HCSPINVOKE.Find_Callback_Name(name);
-    return rtnVal;
+    return HCSPINVOKE.Find_Callback_Name(name);
   }
 
   public static bool Find_Color_Name(System.Text.StringBuilder color, System.Text.StringBuilder er_name, System.Text.StringBuilder ish_name) {
-    bool rtnVal = HCSPINVOKE.Find_Color_Name(color, er_name, ish_name);
-    return rtnVal;
+    return HCSPINVOKE.Find_Color_Name(color, er_name, ish_name);
   }
 
   public static bool Find_Contents(System.Text.StringBuilder type, out long key) {
-    bool rtnVal = HCSPINVOKE.Find_Contents(type, out key);
-    return rtnVal;
+    return HCSPINVOKE.Find_Contents(type, out key);
   }
 
   public static bool Find_Exit_Handler(SWIGTYPE_p_Void_Routine address) {
-    bool rtnVal = HCSPINVOKE.Find_Exit_Handler(SWIGTYPE_p_Void_Routine.getCPtr(address));
-    return rtnVal;
+    return HCSPINVOKE.Find_Exit_Handler(SWIGTYPE_p_Void_Routine.getCPtr(address));
   }
 
   public static bool Find_Font(System.Text.StringBuilder name) {
-    bool rtnVal = HCSPINVOKE.Find_Font(name);
-    return rtnVal;
+    return HCSPINVOKE.Find_Font(name);
   }
 
   public static bool Find_Glyph(System.Text.StringBuilder name) {
-    bool rtnVal = HCSPINVOKE.Find_Glyph(name);
-    return rtnVal;
+    return HCSPINVOKE.Find_Glyph(name);
   }
 
   public static bool Find_Line_Style(System.Text.StringBuilder name) {
-    bool rtnVal = HCSPINVOKE.Find_Line_Style(name);
-    return rtnVal;
+    return HCSPINVOKE.Find_Line_Style(name);
   }
 
   public static bool Find_Named_Style(System.Text.StringBuilder style_name) {
-    bool rtnVal = HCSPINVOKE.Find_Named_Style(style_name);
-    return rtnVal;
+    return HCSPINVOKE.Find_Named_Style(style_name);
   }
 
   public static bool Find_Open_Item(out long key, System.Text.StringBuilder type, out int offset1, out int offset2) {
-    bool rtnVal = HCSPINVOKE.Find_Open_Item(out key, type, out offset1, out offset2);
-    return rtnVal;
+    return HCSPINVOKE.Find_Open_Item(out key, type, out offset1, out offset2);
   }
 
   public static bool Find_Open_Segment(System.Text.StringBuilder segment) {
-    bool rtnVal = HCSPINVOKE.Find_Open_Segment(segment);
-    return rtnVal;
+    return HCSPINVOKE.Find_Open_Segment(segment);
   }
 
   public static bool Find_Related_Selection() {
-    bool rtnVal = HCSPINVOKE.Find_Related_Selection();
-    return rtnVal;
+    return HCSPINVOKE.Find_Related_Selection();
   }
 
   public static bool Find_Segment(System.Text.StringBuilder segment) {
-    bool rtnVal = HCSPINVOKE.Find_Segment(segment);
-    return rtnVal;
+    return HCSPINVOKE.Find_Segment(segment);
   }
 
   public static bool Find_Shader(System.Text.StringBuilder sname) {
-    bool rtnVal = HCSPINVOKE.Find_Shader(sname);
-    return rtnVal;
+    return HCSPINVOKE.Find_Shader(sname);
   }
 
   public static bool Find_Texture(System.Text.StringBuilder name) {
-    bool rtnVal = HCSPINVOKE.Find_Texture(name);
-    return rtnVal;
+    return HCSPINVOKE.Find_Texture(name);
   }
 
   public static void Flush_Attributes(string segment) {
@@ -1265,8 +1207,7 @@ public class HCS {
   }
 
   public static int MShow_Face_Colors_With_Ex(long key, string geometry, int offset, int count, byte[] result_type, float[] index_colors, float[] rgb_colors) {
-    int rtnVal = HCSPINVOKE.MShow_Face_Colors_With_Ex(key, geometry, offset, count, result_type, index_colors, rgb_colors);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Face_Colors_With_Ex(key, geometry, offset, count, result_type, index_colors, rgb_colors);
   }
 
   public static void MShow_Face_Normals(long key, int offset, int count, float[] normals) {
@@ -1274,8 +1215,7 @@ public class HCS {
   }
 
   public static int MShow_Face_Normals_W_Ex(long key, int offset, int count, byte[] existence, float[] normals) {
-    int rtnVal = HCSPINVOKE.MShow_Face_Normals_W_Ex(key, offset, count, existence, normals);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Face_Normals_W_Ex(key, offset, count, existence, normals);
   }
 
   public static void MShow_Face_Regions(long key, out int count, int[] regions) {
@@ -1287,8 +1227,7 @@ public class HCS {
   }
 
   public static int MShow_Face_Vis_W_Ex(long key, int offset, int count, byte[] existence, byte[] visibilities) {
-    int rtnVal = HCSPINVOKE.MShow_Face_Vis_W_Ex(key, offset, count, existence, visibilities);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Face_Vis_W_Ex(key, offset, count, existence, visibilities);
   }
 
   public static void MShow_Face_Visibilities(long key, int offset, int count, byte[] visibilities) {
@@ -1324,18 +1263,15 @@ public class HCS {
   }
 
   public static int MShow_Spec_Face_Colors_W_Ex(long key, string geometry, int count, int[] faces, byte[] result_type, float[] index_colors, float[] rgb_colors) {
-    int rtnVal = HCSPINVOKE.MShow_Spec_Face_Colors_W_Ex(key, geometry, count, faces, result_type, index_colors, rgb_colors);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Spec_Face_Colors_W_Ex(key, geometry, count, faces, result_type, index_colors, rgb_colors);
   }
 
   public static int MShow_Spec_Face_Normals_W_Ex(long key, int count, int[] indices, byte[] existence, float[] normals) {
-    int rtnVal = HCSPINVOKE.MShow_Spec_Face_Normals_W_Ex(key, count, indices, existence, normals);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Spec_Face_Normals_W_Ex(key, count, indices, existence, normals);
   }
 
   public static int MShow_Spec_Face_Vis_W_Ex(long key, int count, int[] indices, byte[] existence, byte[] visibilities) {
-    int rtnVal = HCSPINVOKE.MShow_Spec_Face_Vis_W_Ex(key, count, indices, existence, visibilities);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Spec_Face_Vis_W_Ex(key, count, indices, existence, visibilities);
   }
 
   public static void MShow_Spec_Vert_Col_By_FInd(long key, string geometry, int count, int[] indices, float[] findices) {
@@ -1347,13 +1283,11 @@ public class HCS {
   }
 
   public static int MShow_Spec_Vert_Colors_W_Ex(long key, string geometry, int count, int[] vertices, byte[] result_type, float[] index_colors, float[] rgb_colors, float[] rgba_colors) {
-    int rtnVal = HCSPINVOKE.MShow_Spec_Vert_Colors_W_Ex(key, geometry, count, vertices, result_type, index_colors, rgb_colors, rgba_colors);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Spec_Vert_Colors_W_Ex(key, geometry, count, vertices, result_type, index_colors, rgb_colors, rgba_colors);
   }
 
   public static int MShow_Spec_Vert_Normals_W_Ex(long key, int count, int[] indices, byte[] existence, float[] normals) {
-    int rtnVal = HCSPINVOKE.MShow_Spec_Vert_Normals_W_Ex(key, count, indices, existence, normals);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Spec_Vert_Normals_W_Ex(key, count, indices, existence, normals);
   }
 
   public static void MShow_Spec_Vertex_Parameters(long key, int count, int[] indices, out int number_parameters, float[] user_parameters) {
@@ -1361,13 +1295,11 @@ public class HCS {
   }
 
   public static int MShow_Spec_Vertex_Params_W_E(long key, int count, int[] specific_vertices, byte[] existence, out int param_width, float[] user_parameters) {
-    int rtnVal = HCSPINVOKE.MShow_Spec_Vertex_Params_W_E(key, count, specific_vertices, existence, out param_width, user_parameters);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Spec_Vertex_Params_W_E(key, count, specific_vertices, existence, out param_width, user_parameters);
   }
 
   public static int MShow_Spec_Vertex_Vis_W_Ex(long key, int count, int[] indices, byte[] existence, byte[] visibilities) {
-    int rtnVal = HCSPINVOKE.MShow_Spec_Vertex_Vis_W_Ex(key, count, indices, existence, visibilities);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Spec_Vertex_Vis_W_Ex(key, count, indices, existence, visibilities);
   }
 
   public static void MShow_Specific_Edge_Vis(long key, int count, int[] indices1, int[] indices2, byte[] visibilities) {
@@ -1399,8 +1331,7 @@ public class HCS {
   }
 
   public static int MShow_Vertex_Colors_With_Ex(long key, string geometry, int offset, int count, byte[] result_type, float[] index_colors, float[] rgb_colors, float[] rgba_colors) {
-    int rtnVal = HCSPINVOKE.MShow_Vertex_Colors_With_Ex(key, geometry, offset, count, result_type, index_colors, rgb_colors, rgba_colors);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Vertex_Colors_With_Ex(key, geometry, offset, count, result_type, index_colors, rgb_colors, rgba_colors);
   }
 
   public static void MShow_Vertex_Normals(long key, int offset, int count, float[] normals) {
@@ -1408,8 +1339,7 @@ public class HCS {
   }
 
   public static int MShow_Vertex_Normals_W_Ex(long key, int offset, int count, byte[] existence, float[] normals) {
-    int rtnVal = HCSPINVOKE.MShow_Vertex_Normals_W_Ex(key, offset, count, existence, normals);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Vertex_Normals_W_Ex(key, offset, count, existence, normals);
   }
 
   public static void MShow_Vertex_Parameter_Size(long key, out int number_parameters) {
@@ -1421,13 +1351,11 @@ public class HCS {
   }
 
   public static int MShow_Vertex_Parameters_W_Ex(long key, int offset, int count, byte[] existence, out int param_width, float[] user_parameters) {
-    int rtnVal = HCSPINVOKE.MShow_Vertex_Parameters_W_Ex(key, offset, count, existence, out param_width, user_parameters);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Vertex_Parameters_W_Ex(key, offset, count, existence, out param_width, user_parameters);
   }
 
   public static int MShow_Vertex_Vis_W_Ex(long key, int offset, int count, byte[] existence, byte[] visibilities) {
-    int rtnVal = HCSPINVOKE.MShow_Vertex_Vis_W_Ex(key, offset, count, existence, visibilities);
-    return rtnVal;
+    return HCSPINVOKE.MShow_Vertex_Vis_W_Ex(key, offset, count, existence, visibilities);
   }
 
   public static void MShow_Vertex_Visibilities(long key, int offset, int count, byte[] visibilities) {
@@ -1627,8 +1555,7 @@ public class HCS {
   }
 
   public static bool PShow_Net_Camera_Near_Limit(int count, long[] keys, out float limit) {
-    bool rtnVal = HCSPINVOKE.PShow_Net_Camera_Near_Limit(count, keys, out limit);
-    return rtnVal;
+    return HCSPINVOKE.PShow_Net_Camera_Near_Limit(count, keys, out limit);
   }
 
   public static void PShow_Net_Camera_Position(int key_count, long[] path_keys, out float x, out float y, out float z) {
@@ -1780,13 +1707,11 @@ public class HCS {
   }
 
   public static bool PShow_Net_Text_Path(int key_count, long[] path_keys, out float x, out float y, out float z) {
-    bool rtnVal = HCSPINVOKE.PShow_Net_Text_Path(key_count, path_keys, out x, out y, out z);
-    return rtnVal;
+    return HCSPINVOKE.PShow_Net_Text_Path(key_count, path_keys, out x, out y, out z);
   }
 
   public static bool PShow_Net_Text_Spacing(int key_count, long[] path_keys, out float spacing) {
-    bool rtnVal = HCSPINVOKE.PShow_Net_Text_Spacing(key_count, path_keys, out spacing);
-    return rtnVal;
+    return HCSPINVOKE.PShow_Net_Text_Spacing(key_count, path_keys, out spacing);
   }
 
   public static void PShow_Net_Texture(int count, long[] keys, string txr, System.Text.StringBuilder output, out long out_image) {
@@ -1922,13 +1847,11 @@ public class HCS {
   }
 
   public static int PShow_One_Net_User_Data(int count, long[] keys, long index, byte[] data, int data_length) {
-    int rtnVal = HCSPINVOKE.PShow_One_Net_User_Data(count, keys, index, data, data_length);
-    return rtnVal;
+    return HCSPINVOKE.PShow_One_Net_User_Data(count, keys, index, data, data_length);
   }
 
   public static bool PShow_One_Net_User_Index(int count, long[] keys, int index, byte[] value) {
-    bool rtnVal = HCSPINVOKE.PShow_One_Net_User_Index(count, keys, index, value);
-    return rtnVal;
+    return HCSPINVOKE.PShow_One_Net_User_Index(count, keys, index, value);
   }
 
   public static void PShow_One_Net_User_Opt_Len(int count, long[] keys, string which, out int length) {
@@ -1948,8 +1871,7 @@ public class HCS {
   }
 
   public static bool Parse_String(string arg0, string delimiter, int offset, System.Text.StringBuilder token) {
-    bool rtnVal = HCSPINVOKE.Parse_String(arg0, delimiter, offset, token);
-    return rtnVal;
+    return HCSPINVOKE.Parse_String(arg0, delimiter, offset, token);
   }
 
   public static void Pause() {
@@ -1961,13 +1883,11 @@ public class HCS {
   }
 
   public static int QShow_Existence(string segment, string filter) {
-    int rtnVal = HCSPINVOKE.QShow_Existence(segment, filter);
-    return rtnVal;
+    return HCSPINVOKE.QShow_Existence(segment, filter);
   }
 
   public static int QShow_Existence_Unicode(string segment, [MarshalAs(UnmanagedType.LPWStr)] string filter) {
-    int rtnVal = HCSPINVOKE.QShow_Existence_Unicode(segment, filter);
-    return rtnVal;
+    return HCSPINVOKE.QShow_Existence_Unicode(segment, filter);
   }
 
   public static void Read_Metafile(string file, string segment, string options) {
@@ -2359,13 +2279,11 @@ public class HCS {
   }
 
   public static bool Show_Bounding_Cuboid(float[] min, float[] max) {
-    bool rtnVal = HCSPINVOKE.Show_Bounding_Cuboid(min, max);
-    return rtnVal;
+    return HCSPINVOKE.Show_Bounding_Cuboid(min, max);
   }
 
   public static bool Show_Bounding_Cuboid_By_Key(long key, float[] min, float[] max) {
-    bool rtnVal = HCSPINVOKE.Show_Bounding_Cuboid_By_Key(key, min, max);
-    return rtnVal;
+    return HCSPINVOKE.Show_Bounding_Cuboid_By_Key(key, min, max);
   }
 
   public static void Show_Bounding_Info(System.Text.StringBuilder list) {
@@ -2377,13 +2295,11 @@ public class HCS {
   }
 
   public static bool Show_Bounding_Sphere(float[] center, out float radius) {
-    bool rtnVal = HCSPINVOKE.Show_Bounding_Sphere(center, out radius);
-    return rtnVal;
+    return HCSPINVOKE.Show_Bounding_Sphere(center, out radius);
   }
 
   public static bool Show_Bounding_Sphere_By_Key(long key, float[] center, out float radius) {
-    bool rtnVal = HCSPINVOKE.Show_Bounding_Sphere_By_Key(key, center, out radius);
-    return rtnVal;
+    return HCSPINVOKE.Show_Bounding_Sphere_By_Key(key, center, out radius);
   }
 
   public static void Show_Button(System.Text.StringBuilder button) {
@@ -2415,8 +2331,7 @@ public class HCS {
   }
 
   public static bool Show_Camera_Near_Limit(out float limit) {
-    bool rtnVal = HCSPINVOKE.Show_Camera_Near_Limit(out limit);
-    return rtnVal;
+    return HCSPINVOKE.Show_Camera_Near_Limit(out limit);
   }
 
   public static void Show_Camera_Position(out float x, out float y, out float z) {
@@ -2452,8 +2367,7 @@ public class HCS {
   }
 
   public static bool Show_Circular_Center(long key, out float x, out float y, out float z) {
-    bool rtnVal = HCSPINVOKE.Show_Circular_Center(key, out x, out y, out z);
-    return rtnVal;
+    return HCSPINVOKE.Show_Circular_Center(key, out x, out y, out z);
   }
 
   public static void Show_Circular_Chord(long key, float[] point1, float[] point2, float[] point3) {
@@ -2597,13 +2511,11 @@ public class HCS {
   }
 
   public static bool Show_Environment(string variable, System.Text.StringBuilder value) {
-    bool rtnVal = HCSPINVOKE.Show_Environment(variable, value);
-    return rtnVal;
+    return HCSPINVOKE.Show_Environment(variable, value);
   }
 
   public static bool Show_Error(System.Text.StringBuilder severity, out int category, out int specific) {
-    bool rtnVal = HCSPINVOKE.Show_Error(severity, out category, out specific);
-    return rtnVal;
+    return HCSPINVOKE.Show_Error(severity, out category, out specific);
   }
 
   public static void Show_Error_Handler_Count(out int count) {
@@ -2611,23 +2523,19 @@ public class HCS {
   }
 
   public static int Show_Existence(string filter) {
-    int rtnVal = HCSPINVOKE.Show_Existence(filter);
-    return rtnVal;
+    return HCSPINVOKE.Show_Existence(filter);
   }
 
   public static int Show_Existence_By_Key(long key, string filter) {
-    int rtnVal = HCSPINVOKE.Show_Existence_By_Key(key, filter);
-    return rtnVal;
+    return HCSPINVOKE.Show_Existence_By_Key(key, filter);
   }
 
   public static int Show_Existence_Unicode([MarshalAs(UnmanagedType.LPWStr)] string filter) {
-    int rtnVal = HCSPINVOKE.Show_Existence_Unicode(filter);
-    return rtnVal;
+    return HCSPINVOKE.Show_Existence_Unicode(filter);
   }
 
   public static int Show_Existence_Unicode_By_K(long key, [MarshalAs(UnmanagedType.LPWStr)] string filter) {
-    int rtnVal = HCSPINVOKE.Show_Existence_Unicode_By_K(key, filter);
-    return rtnVal;
+    return HCSPINVOKE.Show_Existence_Unicode_By_K(key, filter);
   }
 
   public static void Show_Exit_Handler_Count(out int count) {
@@ -2707,8 +2615,7 @@ public class HCS {
   }
 
   public static int Show_Image_Bytes_Per_Pixel(long key) {
-    int rtnVal = HCSPINVOKE.Show_Image_Bytes_Per_Pixel(key);
-    return rtnVal;
+    return HCSPINVOKE.Show_Image_Bytes_Per_Pixel(key);
   }
 
   public static void Show_Image_Format(long key, System.Text.StringBuilder format) {
@@ -2736,8 +2643,7 @@ public class HCS {
   }
 
   public static int Show_Intersect_Polyline_Size(int point_count1, float[] points1, int face_list_length1, int[] face_list1, int point_count2, float[] points2, int face_list_length2, int[] face_list2, out int polyline_count, out int polyline_points_count) {
-    int rtnVal = HCSPINVOKE.Show_Intersect_Polyline_Size(point_count1, points1, face_list_length1, face_list1, point_count2, points2, face_list_length2, face_list2, out polyline_count, out polyline_points_count);
-    return rtnVal;
+    return HCSPINVOKE.Show_Intersect_Polyline_Size(point_count1, points1, face_list_length1, face_list1, point_count2, points2, face_list_length2, face_list2, out polyline_count, out polyline_points_count);
   }
 
   public static void Show_Key_Status(long key, System.Text.StringBuilder status) {
@@ -2933,13 +2839,11 @@ public class HCS {
   }
 
   public static int Show_One_User_Data(long index, byte[] data, int data_length) {
-    int rtnVal = HCSPINVOKE.Show_One_User_Data(index, data, data_length);
-    return rtnVal;
+    return HCSPINVOKE.Show_One_User_Data(index, data, data_length);
   }
 
   public static bool Show_One_User_Index(int arg0, out long arg1) {
-    bool rtnVal = HCSPINVOKE.Show_One_User_Index(arg0, out arg1);
-    return rtnVal;
+    return HCSPINVOKE.Show_One_User_Index(arg0, out arg1);
   }
 
   public static void Show_One_User_Option_Length(string uoname, out int length) {
@@ -3091,8 +2995,7 @@ public class HCS {
   }
 
   public static int Show_Segment_Name_Length(long key) {
-    int rtnVal = HCSPINVOKE.Show_Segment_Name_Length(key);
-    return rtnVal;
+    return HCSPINVOKE.Show_Segment_Name_Length(key);
   }
 
   public static void Show_Selectability(System.Text.StringBuilder list) {
@@ -3336,8 +3239,7 @@ public class HCS {
   }
 
   public static int Show_User_Data_Indices(long[] data_indices, int data_indices_count) {
-    int rtnVal = HCSPINVOKE.Show_User_Data_Indices(data_indices, data_indices_count);
-    return rtnVal;
+    return HCSPINVOKE.Show_User_Data_Indices(data_indices, data_indices_count);
   }
 
   public static void Show_User_Index_Count(out int count) {
@@ -3661,23 +3563,19 @@ public class HCS {
   }
 
   public static bool Update_Display() {
-    bool rtnVal = HCSPINVOKE.Update_Display();
-    return rtnVal;
+    return HCSPINVOKE.Update_Display();
   }
 
   public static bool Update_Display_Timed(double limit) {
-    bool rtnVal = HCSPINVOKE.Update_Display_Timed(limit);
-    return rtnVal;
+    return HCSPINVOKE.Update_Display_Timed(limit);
   }
 
   public static bool Update_One_Display(string name) {
-    bool rtnVal = HCSPINVOKE.Update_One_Display(name);
-    return rtnVal;
+    return HCSPINVOKE.Update_One_Display(name);
   }
 
   public static bool Update_One_Display_Timed(string name, double limit) {
-    bool rtnVal = HCSPINVOKE.Update_One_Display_Timed(name, limit);
-    return rtnVal;
+    return HCSPINVOKE.Update_One_Display_Timed(name, limit);
   }
 
   public static void Write_Metafile(string segname, string file, string options) {
