@@ -27,15 +27,15 @@ attrs = {name[4:] for _, name, params in decls if name.startswith('Set_') and pa
 code = ['#include "hcs.c"']
 for ret, name, params in decls:
     args = ', '.join(f'a{i}' for i in range(len(params)))
-    trace = ''.join(f', S(a{i})' if t == 'const char *' else f', a{i}' for i, t in enumerate(params) if t in TRACED)
+    trace = ''.join(f', OR_NULL(a{i})' if t == 'const char *' else f', a{i}' for i, t in enumerate(params) if t in TRACED)
     prefix, _, attr = name.partition('_')
     store = {'Set': f'set_attr("{attr}", a0, strlen(a0) + 1)', 'Show': f'show_attr("{attr}", a0, 1)', 'UnSet': f'unset_attr("{attr}")'}
     if name in written:
         call = f'{name}({args})'
     elif attr in attrs and prefix in store:
         call = store[prefix]
-    elif ret == 'long' and (made := re.match('(Conditional_|Named_)?(Include|Style|Reference)', name)):
-        call = f'new_key("{made[2].lower()}")'
+    elif ret == 'long' and (linked := re.match('(Conditional_|Named_)?(Include|Style|Reference)', name)):
+        call = f'new_key("{linked[2].lower()}")'
     elif ret == 'long' and name.startswith(KEY_PREFIXES):
         kind = name[len(next(p for p in KEY_PREFIXES if name.startswith(p))):]
         call = f'new_key("{re.sub("_(By|With|From)_.*", "", kind).lower()}")'

@@ -9,7 +9,7 @@
 #include <stdlib.h>
 #include <string.h>
 
-#define S(s) ((s) ? (s) : "(null)")
+#define OR_NULL(s) ((s) ? (s) : "(null)")
 
 typedef void (*handler)(int, int, int, int, const char *const *, int, const char *const *);
 
@@ -377,6 +377,6 @@ static void Exit_Program(void) {
 }
 
 static void Abort_Program(const char *message) {
-  fprintf(stderr, "%s\n", S(message));
+  fprintf(stderr, "%s\n", OR_NULL(message));
   exit(1);
 }
